@@ -6,6 +6,7 @@ using System.Runtime.CompilerServices;
 using Android.App;
 using OLED_Procedure.Droid;
 using Xamarin.Forms;
+using Xamarin.Forms.Internals;
 using Xunit;
 
 namespace OLED_Procedure.Tests
@@ -48,6 +49,22 @@ namespace OLED_Procedure.Tests
 			Assert.NotEmpty (named);
 			Assert.All (named, file => Assert.Contains (file, shipped));
 			Assert.Contains (shipped, file => string.Equals (Path.GetFileNameWithoutExtension (file), icon, StringComparison.OrdinalIgnoreCase));
+		}
+
+		// The first and the last glossary term, so a shift between the two arrays shows, and a part.
+		[Theory]
+		[InlineData ("Definitions", "diode", "an electrical device where charge primarily flows in one direction")]
+		[InlineData ("Definitions", "cathode", "the electrode where electrons flow into the device")]
+		[InlineData ("Parts of an OLED", "Substrate", "(clear plastic, glass, foil) - The substrate supports the OLED")]
+		public void TappingARowShowsItsDefinition (string heading, string row, string definition)
+		{
+			var list = First<ListView> (Start ().Children.Single (page => First<Label> (page).Text == heading));
+			AlertArguments alert = null;
+			MessagingCenter.Subscribe<Page, AlertArguments> (this, Page.AlertSignalName, (page, arguments) => alert = arguments);
+			((IListViewController)list).NotifyRowTapped (list.ItemsSource.Cast<string> ().ToList ().IndexOf (row), null);
+			MessagingCenter.Unsubscribe<Page, AlertArguments> (this, Page.AlertSignalName);
+
+			Assert.Equal ((row, definition, "Close"), (alert?.Title, alert?.Message, alert?.Cancel));
 		}
 
 		static Image[] Images (Element element)
