@@ -12,7 +12,7 @@ namespace OLED_Procedure
 		{
 			Label header = new Label 
 			{
-				Text = "Part 1: Investigating Emission and Fluorescence",
+				Text = "Part 2: Investigating Emission and Fluorescence",
 				FontSize = Device.GetNamedSize (NamedSize.Large, typeof (Label)),
 				FontAttributes = FontAttributes.Bold,
 				XAlign = TextAlignment.Center,

@@ -35,8 +35,8 @@ namespace OLED_Procedure.Tests
 			var headings = Start ().Children.Select (page => First<Label> (page).Text);
 
 			Assert.Equal (new[] { "Hello,", "Why study OLEDs?", "Purpose", "Definitions", "Parts of an OLED", "Safety", "Materials",
-				"Part 1: Constructing MEH-PPV based Polymer LED", "Step 1", "Step 2", "Step 3", "Step 5", "Step 6A", "Step 6B", "Step 7ABC", "Step 7D",
-				"Part 1: Investigating Emission and Fluorescence", "Step 8", "Step 9", "Step 10AB", "Step 10CD", "Disposal" }, headings);
+				"Part 1: Constructing MEH-PPV based Polymer LED", "Step 1", "Step 2", "Step 3", "Step 4", "Step 5", "Step 6A", "Step 6B", "Step 7ABC", "Step 7D",
+				"Part 2: Investigating Emission and Fluorescence", "Step 8", "Step 9", "Step 10AB", "Step 10CD", "Disposal" }, headings);
 		}
 
 		[Fact]
