@@ -46,7 +46,7 @@ namespace OLED_Procedure
 			var scrollView = new ScrollView{
 				Content=new StackLayout{
 					Spacing=10,
-					Children={oos, o, i}
+					Children={oos, o, im, i}
 
 				}
 			};

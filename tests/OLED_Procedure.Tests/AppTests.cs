@@ -51,6 +51,14 @@ namespace OLED_Procedure.Tests
 			Assert.Contains (shipped, file => string.Equals (Path.GetFileNameWithoutExtension (file), icon, StringComparison.OrdinalIgnoreCase));
 		}
 
+		[Fact]
+		public void Step6AShowsTheCastingFigure ()
+		{
+			var step6A = Start ().Children.Single (page => First<Label> (page).Text == "Step 6A");
+
+			Assert.Equal (new[] { "drops.png" }, Images (step6A).Select (image => ((FileImageSource)image.Source).File));
+		}
+
 		// The first and the last glossary term, so a shift between the two arrays shows, and a part.
 		[Theory]
 		[InlineData ("Definitions", "diode", "an electrical device where charge primarily flows in one direction")]
