@@ -50,12 +50,12 @@ namespace OLED_Procedure
 
 			var note = new Label { Text = "NOTE: Tap on a word to see its defintion", FontAttributes = FontAttributes.Italic };
 
-			tmpListView.ItemSelected += async (sender, e) => {
+			tmpListView.ItemTapped += async (sender, e) => {
 
 				// IndexOf finds the term's position so the matching definition can be looked up; a
-				// selected item that is not in strWords gives -1, which is out of range.
+				// tapped item that is not in strWords gives -1, which is out of range.
 				// Concatenating with "" turns the object into a string for the title.
-				await DisplayAlert(""+e.SelectedItem, strDefinitions[Array.IndexOf(strWords,e.SelectedItem)], "Close");
+				await DisplayAlert(""+e.Item, strDefinitions[Array.IndexOf(strWords,e.Item)], "Close");
 			};
 
 			Content = new StackLayout {

@@ -46,9 +46,9 @@ namespace OLED_Procedure
 
 			// The part name shown on screen is the lookup key, so the alert title is the tapped
 			// name and the body is the definition at the same index.
-			tmpListView.ItemSelected += async (sender, e) => {
+			tmpListView.ItemTapped += async (sender, e) => {
 
-				await DisplayAlert(""+e.SelectedItem, strDefinitions[Array.IndexOf(strWords,e.SelectedItem)], "Close");
+				await DisplayAlert(""+e.Item, strDefinitions[Array.IndexOf(strWords,e.Item)], "Close");
 			};
 
 
