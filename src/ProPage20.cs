@@ -11,8 +11,7 @@ using Xamarin.Forms;
 namespace OLED_Procedure
 {
 		/// <summary>
-		/// Disposal screen, class ProPage20 in file OledPage21. Cleanup and reuse instructions
-		/// close the procedure.
+		/// Disposal screen: cleanup and reuse instructions close the procedure.
 		/// </summary>
 		public class ProPage20 : ContentPage
 		{
