@@ -17,7 +17,7 @@ namespace OLED_Procedure
 				public ProPage17 ()
 				{
 						Padding = new Thickness (20);
-						Label headerDe = new Label {
+						Label header = new Label {
 								Text = "Step 9",
 								FontSize = Device.GetNamedSize (NamedSize.Large, typeof(Label)),
 								TextColor = Color.White
@@ -44,7 +44,7 @@ namespace OLED_Procedure
 
 						// Labels appear in the order listed here, which is the order students must
 						// follow. Only this inner block scrolls, not the header.
-						ScrollView forward7 = new ScrollView {
+						ScrollView scrollView = new ScrollView {
 								Content = new StackLayout {
 										Spacing = 10,
 										Children = {
@@ -55,12 +55,12 @@ namespace OLED_Procedure
 												image8
 										}
 								}};
-						//end of forward7
+						//end of scrollView
 
 						Content = new StackLayout {
 								Children = {
-										headerDe,
-										forward7
+										header,
+										scrollView
 								}
 						};
 				}

@@ -17,7 +17,7 @@ namespace OLED_Procedure
 				public ProPage18 ()
 				{
 						Padding = new Thickness (20);
-						Label headerDe = new Label {
+						Label header = new Label {
 								Text = "Step 10AB",
 								FontSize = Device.GetNamedSize (NamedSize.Large, typeof(Label)),
 								TextColor = Color.White
@@ -53,7 +53,7 @@ namespace OLED_Procedure
 
 						// Children order sets on-screen order: intro, orientation, steps, the flip
 						// warning, then the images at the end.
-						ScrollView forward7 = new ScrollView {
+						ScrollView scrollView = new ScrollView {
 								Content = new StackLayout {
 										Spacing = 10,
 										Children = {
@@ -66,12 +66,12 @@ namespace OLED_Procedure
 												image9
 										}
 								}};
-						//end of forward7
+						//end of scrollView
 
 						Content = new StackLayout {
 								Children = {
-										headerDe,
-										forward7
+										header,
+										scrollView
 								}
 						};
 				}

@@ -19,7 +19,7 @@ namespace OLED_Procedure
 				public ProPage19 ()
 				{
 						Padding = new Thickness (20);
-						Label headerDe = new Label {
+						Label header = new Label {
 								Text = "Step 10CD",
 								FontSize = Device.GetNamedSize (NamedSize.Large, typeof(Label)),
 								TextColor = Color.White
@@ -40,7 +40,7 @@ namespace OLED_Procedure
 
 						// The scroll view lets the longer bullet text be reached on short screens
 						// while the header stays fixed.
-						ScrollView forward7 = new ScrollView {
+						ScrollView scrollView = new ScrollView {
 								Content = new StackLayout {
 										Spacing = 10,
 										Children = {
@@ -49,12 +49,12 @@ namespace OLED_Procedure
 												descript10
 										}
 								}};
-						//end of forward7
+						//end of scrollView
 
 						Content = new StackLayout {
 								Children = {
-										headerDe,
-										forward7
+										header,
+										scrollView
 								}
 						};
 				}

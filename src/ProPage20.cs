@@ -18,7 +18,7 @@ namespace OLED_Procedure
 				public ProPage20 ()
 				{
 						Padding = new Thickness (20);
-						Label headerDe = new Label {
+						Label header = new Label {
 								Text = "Disposal",
 								FontSize = Device.GetNamedSize (NamedSize.Large, typeof(Label)),
 								TextColor = Color.White
@@ -35,7 +35,7 @@ namespace OLED_Procedure
 
 						// Only two labels; spacing of 10 matches the other pages so the guide
 						// looks uniform.
-						ScrollView forward7 = new ScrollView {
+						ScrollView scrollView = new ScrollView {
 								Content = new StackLayout {
 										Spacing = 10,
 										Children = {
@@ -43,12 +43,12 @@ namespace OLED_Procedure
 												descript9
 										}
 								}};
-						//end of forward7
+						//end of scrollView
 
 						Content = new StackLayout {
 								Children = {
-										headerDe,
-										forward7
+										header,
+										scrollView
 								}
 						};
 				}

@@ -41,7 +41,7 @@ namespace OLED_Procedure
 
 			// The ListView binds directly to the term strings, so SelectedItem is the term text
 			// itself.
-			var tmpListView = new ListView
+			var listView = new ListView
 			{
 				RowHeight = 50,
 				ItemsSource = strWords
@@ -50,7 +50,7 @@ namespace OLED_Procedure
 
 			var note = new Label { Text = "NOTE: Tap on a word to see its defintion", FontAttributes = FontAttributes.Italic };
 
-			tmpListView.ItemTapped += async (sender, e) => {
+			listView.ItemTapped += async (sender, e) => {
 
 				// IndexOf finds the term's position so the matching definition can be looked up; a
 				// tapped item that is not in strWords gives -1, which is out of range.
@@ -61,7 +61,7 @@ namespace OLED_Procedure
 			Content = new StackLayout {
 				Spacing=10,
 				Children = {
-					title, tmpListView, note
+					title, listView, note
 				}
 			};
 		}

@@ -29,7 +29,7 @@ namespace OLED_Procedure
 			};
 
 
-			var tmpListView = new ListView
+			var listView = new ListView
 			{
 				RowHeight = 50,
 				ItemsSource = strWords
@@ -46,7 +46,7 @@ namespace OLED_Procedure
 
 			// The part name shown on screen is the lookup key, so the alert title is the tapped
 			// name and the body is the definition at the same index.
-			tmpListView.ItemTapped += async (sender, e) => {
+			listView.ItemTapped += async (sender, e) => {
 
 				await DisplayAlert(""+e.Item, strDefinitions[Array.IndexOf(strWords,e.Item)], "Close");
 			};
@@ -56,7 +56,7 @@ namespace OLED_Procedure
 			Content = new StackLayout {
 				Spacing=10,
 				Children = {
-					title, tmpListView, images, note
+					title, listView, images, note
 				}
 			};
 		}
