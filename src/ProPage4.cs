@@ -39,7 +39,7 @@ namespace OLED_Procedure
 			};
 
 
-			// The ListView binds directly to the term strings, so SelectedItem is the term text
+			// The ListView binds directly to the term strings, so the tapped item is the term text
 			// itself.
 			var listView = new ListView
 			{
