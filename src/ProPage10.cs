@@ -18,7 +18,7 @@ namespace OLED_Procedure
 				TextColor = Color.White,
 			};
 
-			Label o = new Label
+			Label instruction = new Label
 			{ 
 				Text = "Indicate which side of the glass is conductive by placing a small marking with a permanent marker on it in the upper corner. \nOn one of the FTO glass slides, place a thin piece of scotch tape across the width of the glass slide in order to segment it in half. This will help ensure that the polymer layer is localized to only part of electrode.",
 			};
@@ -29,7 +29,7 @@ namespace OLED_Procedure
 
 			Content = new StackLayout {
 				Spacing = 10,
-				Children = { header, o, im }
+				Children = { header, instruction, im }
 			};
 		}
 	}

@@ -19,7 +19,7 @@ namespace OLED_Procedure
 				TextColor = Color.White,
 			};
 
-			Label o = new Label
+			Label instruction = new Label
 			{ 
 				Text = "On one of the FTO glass slides, place a thin piece of scotch tape across the width of the glass slide in order to segment it in half. This will help ensure that the polymer layer is localized to only part of electrode.",
 			};
@@ -29,7 +29,7 @@ namespace OLED_Procedure
 
 			Content = new StackLayout {
 				Spacing = 10,
-				Children = { header, o, im }
+				Children = { header, instruction, im }
 			};
 		}
 	}

@@ -18,14 +18,14 @@ namespace OLED_Procedure
 				TextColor = Color.White,
 			};
 
-			Label o = new Label
+			Label instruction = new Label
 			{ 
 				Text = "Now your glass slide is ready for application of the orange MEH-PPV polymer solution. \n",
 			};
 
 			Content = new StackLayout {
 				Spacing = 10,
-				Children = { header, o }
+				Children = { header, instruction }
 			};
 		}
 	}

@@ -18,13 +18,13 @@ namespace OLED_Procedure
 				TextColor = Color.White,
 			};
 
-			Label o = new Label
+			Label instruction = new Label
 			{ 
 				Text = "a.\tBring your prepared glass slide to your teacher at the fume hood",
 			};
 
 			// Bold warning goes first in the stack so it is read before the instruction.
-			Label oos = new Label
+			Label warning = new Label
 			{ 
 				Text = "READ COMPLETELY BEFORE PERFORMING STEP",
 				FontSize = Device.GetNamedSize (NamedSize.Medium, typeof (Label)),
@@ -35,7 +35,7 @@ namespace OLED_Procedure
 
 			Image im = new Image {Source = ImageSource.FromFile ("drops.png"), Aspect = Aspect.AspectFit };
 
-			Label i = new Label
+			Label caption = new Label
 			{ 
 				Text = "Casting MEH-PPV with plastic pipette- The ventilation of the fume hood is required due to the high volatility of the chloroform solvent that the MEH-PPV resides in. ",
 				FontAttributes=FontAttributes.Italic,
@@ -46,7 +46,7 @@ namespace OLED_Procedure
 			var scrollView = new ScrollView{
 				Content=new StackLayout{
 					Spacing=10,
-					Children={oos, o, im, i}
+					Children={warning, instruction, im, caption}
 
 				}
 			};

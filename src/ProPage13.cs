@@ -19,29 +19,29 @@ namespace OLED_Procedure
 				TextColor = Color.White,
 			};
 
-			Label o = new Label
+			Label instruction = new Label
 			{ 
 				Text = "While the polymer-cast FTO glass slide dries thoroughly, prepare the second FTO glass slide OR Copper foil electrode (depending on which group you are in) according to the steps below.",
 			};
 
-			Label v = new Label
+			Label stepA = new Label
 			{ 
 				Text = "a.\tIf you’ve not already used the multimeter to check for which side of the FTO glass slide is conductive, do so now (according to the instructions in step 2) and make a small mark with a permanent marker to indicate the conductive side. This step is NOT necessary for copper foil electrode",
 			};
 
-			Label n = new Label
+			Label stepB = new Label
 			{ 
 				Text = "b.\tBring glass or copper electrode to the station where gallium-indium (Ga-In) eutectic mixture and Pasteur pipette are set up.",
 			};
 
-			Label oos = new Label
+			Label stepC = new Label
 			{ 
 				Text = "c.\tUsing a gloved hand, warm up the Ga-In eutectic bottle and Pasteur pipette with your hand.",
 			};
 
 			Image im = new Image {Source = ImageSource.FromFile ("fto.png"), Aspect = Aspect.AspectFit };
 
-			Label i = new Label
+			Label note = new Label
 			{ 
 				Text = "Gallium (Ga) is an element with a low melting point (85.6℉, 29.8℃), meaning you can essentially melt it in your hand! By doing this, it makes the metal alloy much easier to work with and dispense by pipette onto your electrode surface.",
 				FontAttributes=FontAttributes.Italic
@@ -51,7 +51,7 @@ namespace OLED_Procedure
 			var scrollView = new ScrollView{
 				Content=new StackLayout{
 					Spacing=10,
-					Children ={ o, v, n, oos, im, i
+					Children ={ instruction, stepA, stepB, stepC, im, note
 					}
 				}
 			};

@@ -19,17 +19,17 @@ namespace OLED_Procedure
 				TextColor = Color.White,
 			};
 
-			Label o = new Label
+			Label instruction = new Label
 			{ 
 				Text = "Carefully, using glass Pasteur pipette, place a very small quantity (~2 mm in diameter) of the Ga-In eutectic mixture on the left half of the glass slide or copper electrode. It should raise off of the surface of the slide. See Figure 10a or 10b below.",
 			};
 
-			Label v = new Label
+			Label subStep1 = new Label
 			{ 
 				Text = "i.\tBE CAREFUL when moving your electrode - the Ga-In eutectic mixture may roll around or off the electrode!",
 			};
 
-			Label n = new Label
+			Label subStep2 = new Label
 			{ 
 				Text = "ii.\tThe right side of the glass/copper will be for connecting the croc clips later in step 9.",
 			};
@@ -39,7 +39,7 @@ namespace OLED_Procedure
 			// Sub-notes i and ii follow the main instruction in reading order.
 			Content = new StackLayout {
 				Spacing = 10,
-				Children = { header, o, v, n}
+				Children = { header, instruction, subStep1, subStep2}
 			};
 		}
 	}

@@ -18,14 +18,14 @@ namespace OLED_Procedure
 				TextColor = Color.White,
 			};
 
-			Label o = new Label
+			Label instruction = new Label
 			{ 
 				Text = "Go to one of the OLED testing stations and prepare to see the illumination! Bring both your polymer-casted glass slide and Ga-In electrode. You will find a 9V battery and croc clips at this station.",
 			};
 
 			Content = new StackLayout {
 				Spacing = 10,
-				Children = { header, o }
+				Children = { header, instruction }
 			};
 		}
 	}

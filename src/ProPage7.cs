@@ -24,7 +24,7 @@ namespace OLED_Procedure
 
 			// One string with embedded newlines, so every bullet renders as its own line within a
 			// single label.
-			Label m = new Label
+			Label materialsList = new Label
 			{ 
 				Text = " •Amber vial of MEH-PPV in chloroform solution\n"
 				+ " •Poly[2-methoxy-5-(2-ethylhexyloxy)-1,4-phenylenevinylene] (MEH-PPV) solution \n"
@@ -43,7 +43,7 @@ namespace OLED_Procedure
 				TextColor = Color.White,
 			};
 
-			Label gm = new Label
+			Label groupmaterialsList = new Label
 			{ 
 				Text = " •Gloves\n"
 				+ " •2 conductive FTO glass slides (1” x 2.5”) OR 1 copper metal electrode and 1 conductive FTO glass slide\n"
@@ -57,7 +57,7 @@ namespace OLED_Procedure
 			// Children order is display order; keep each subheading before its list.
 			Content = new StackLayout {
 				Spacing = 10,
-				Children = { header, materials, m, groupmaterials, gm }
+				Children = { header, materials, materialsList, groupmaterials, groupmaterialsList }
 			};
 		}
 	}

@@ -18,12 +18,12 @@ namespace OLED_Procedure
 				TextColor = Color.White,
 			};
 
-			Label o = new Label
+			Label instruction = new Label
 			{ 
 				Text = "Clean your FTO glass slide(s) with water and isopropyl alcohol. Wipe dry with Kimwipes or any other residue-free wipes.  Put the slide(s) on a Kimwipe, with the conductive sides facing up.",
 			};
 
-			Label add = new Label
+			Label note = new Label
 			{ 
 				Text = "These directions will make one OLED",
 				FontAttributes=FontAttributes.Italic
@@ -35,7 +35,7 @@ namespace OLED_Procedure
 			// Children order sets display order: header, instruction, then the italic note.
 			Content = new StackLayout {
 				Spacing = 10,
-				Children = { header, o, add }
+				Children = { header, instruction, note }
 			};
 		}
 	}

@@ -18,14 +18,14 @@ namespace OLED_Procedure
 				TextColor = Color.White,
 			};
 
-			Label o = new Label
+			Label instruction = new Label
 			{ 
 				Text = "Identify the conducting side of the FTO glass slide(s). This can be done with a multimeter or by looking for the iridescent sheen of the FTO on the glass.\n",
 			};
 
 			// Italic detail for the multimeter method named in the label above; stack order keeps
 			// it directly beneath.
-			Label mm = new Label
+			Label multimeterNote = new Label
 			{ 
 				Text = " Do this by using the multimeter probes to measure resistance across any two points on the glass surface. Be sure the multimeter is set to resistance mode (20 Ω). Typical resistances of the conductive side should be between 10-30 ohms (Ω). If the multimeter is not indicating any resistance, then turn the electrode over and measure again.",
 				FontAttributes=FontAttributes.Italic
@@ -35,7 +35,7 @@ namespace OLED_Procedure
 
 			Content = new StackLayout {
 				Spacing = 10,
-				Children = {header, o, mm}
+				Children = {header, instruction, multimeterNote}
 			};
 		}
 	}
