@@ -36,13 +36,9 @@ namespace OLED_Procedure
 
 			// The order of Children is the swipe order students see; inserting a page here shifts
 			// every later page by one position.
-			var CarouselPage = new CarouselPage { Children =  { page1, page2, page3, page4, page5, page6, page7, page7_1, page8, page9, page10, page10_1, page11, page12, page12_1, page13, page14, page15, page16, page17, page18, page19, page20} };
-
-
-
 			// The carousel is the only root page, so there is no navigation stack and no back
 			// button between pages.
-			MainPage = CarouselPage;
+			MainPage = new CarouselPage { Children =  { page1, page2, page3, page4, page5, page6, page7, page7_1, page8, page9, page10, page10_1, page11, page12, page12_1, page13, page14, page15, page16, page17, page18, page19, page20} };
 				
 
 		}
