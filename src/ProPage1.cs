@@ -16,7 +16,6 @@ namespace OLED_Procedure
 			// StartAndExpand lets this label take the leftover vertical space so the stack fills
 			// the screen.
 			var desc2 = new Label { Text = "Part 1: Constructing MEH-PPV based Polymer LED"+Environment.NewLine+"Part 2: Investigating Emission and Fluorescence", VerticalOptions = LayoutOptions.StartAndExpand, FontAttributes = FontAttributes.Italic};
-			var desc3 = new Label { Text = "1", FontAttributes = FontAttributes.Bold, TextColor = Color.White, HorizontalOptions=LayoutOptions.Center, VerticalOptions = LayoutOptions.End};
 
 
 			// Only the labels listed here are shown; a label that is built but not added never

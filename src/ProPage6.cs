@@ -15,7 +15,6 @@ namespace OLED_Procedure
 			// The three precautions sit in one label separated by NewLine, so adding a point means
 			// extending this string.
 			var desc1 = new Label { Text = "• MEH-PPV in chloroform solution should be handled under a fume hood. " + Environment.NewLine + "• There are no significant hazards reported for MEH-PPV thin film (after solvent evaporation). " + Environment.NewLine + "• There are no significant hazards reported for the gallium-indium eutectic mixture." + Environment.NewLine };
-			var photo = new Image();
 
 
 			Content = new StackLayout {

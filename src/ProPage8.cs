@@ -29,7 +29,6 @@ namespace OLED_Procedure
 				FontAttributes=FontAttributes.Italic
 			};
 
-			Image i = new Image ();
 
 
 			// Children order sets display order: header, instruction, then the italic note.
