@@ -18,8 +18,7 @@ namespace OLED_Procedure
 			var desc2 = new Label { Text = "Part 1: Constructing MEH-PPV based Polymer LED"+Environment.NewLine+"Part 2: Investigating Emission and Fluorescence", VerticalOptions = LayoutOptions.StartAndExpand, FontAttributes = FontAttributes.Italic};
 
 
-			// Only the labels listed here are shown; a label that is built but not added never
-			// appears.
+			// Only the labels listed here are shown.
 			Content = new StackLayout {
 				Spacing=10,
 				Children = {
